@@ -1,0 +1,1 @@
+<%@ Application Inherits="Daltatra.Caravan.WebApi.MvcApplication" %>
